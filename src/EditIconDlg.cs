@@ -17,6 +17,14 @@ namespace Piktogramy
 		private const int ObjEdit = 1;
 		private const int ObjCancel = 2;
 
+		/// <summary>
+		/// Object selected when the dialog opens
+		/// </summary>
+		public class STATE
+		{
+			public const short SENTENCES = ObjCancel;
+		}
+
 		private System.Windows.Forms.Label lblDelete;
 		private System.Windows.Forms.Label lblCancel;
 		private System.Windows.Forms.PictureBox pEdit;

@@ -22,6 +22,13 @@ namespace Piktogramy
     public class EditTextDlg : DlgTemplate
     {
         /// <summary>
+        /// Object selected when the dialog opens: 0 is OK.
+        /// </summary>
+        public class TYPE
+        {
+            public const short TEXT = 0;
+        }
+        /// <summary>
         /// Set read-only by the designer, so its text changes only through AddStringToRb,
         /// DeleteStringFromRb and the caret moves in WaitForSelect_Tick.
         /// </summary>

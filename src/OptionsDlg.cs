@@ -122,6 +122,11 @@ namespace Piktogramy
         }
 
         private delegate void calibDelegate();
+
+        private unsafe void ChangeLipMouseOptions(int preset, LipMouse.AnnParams.MouthRegion region)
+        {
+            LipMouse.setOptions(m_LipMouse, preset, region);
+        }
        
         private void OptionsDlg_FormClosing(object sender, FormClosingEventArgs e)
         {

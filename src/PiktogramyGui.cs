@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 namespace Piktogramy
 {
@@ -121,6 +122,51 @@ namespace Piktogramy
 				}
 			}
 			this.Clean();
+		}
+
+		private unsafe void Initialize()
+		{
+			this.m_Resources = new ResourceManager("Piktogramy.Ikony", typeof(PiktogramyGui).Assembly);
+			this.m_Messages = new ResourceManager("Piktogramy.Messages", typeof(PiktogramyGui).Assembly);
+			this.LayerPath = new List<int>();
+			this.LayerPath.Add(0);
+			this.SoundFiles = new List<string>();
+			this.ChosenSentences = new List<string>();
+			this.m_LayerData = new LayerData();
+			bool loaded = this.m_LayerData.Init("IconList.xml");
+			this.m_LipMouseState = new LipMouseState(this.pBoxMouseOn);
+			this.m_LipMouse = LipMouse.create();
+			this.m_OptionsDlg = new OptionsDlg(this.m_LipMouse, this.m_LipMouseState);
+			this.m_hwnd = (HWND__*)this.m_OptionsDlg.pVideo.Handle.ToPointer();
+			this.lip_res = LipMouse.init(this.m_LipMouse, this.m_hwnd);
+			if (this.lip_res != 0)
+			{
+				MessageBox.Show(this.m_Messages.GetString("PiktogramyGui::Error3"), this.m_Messages.GetString("PiktogramyGui::Error4"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+			}
+			else if (!loaded)
+			{
+				MessageBox.Show(this.m_Messages.GetString("PiktogramyGui::Error1"), this.m_Messages.GetString("PiktogramyGui::Error2"), MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+				this.lip_res = -1;
+			}
+			this.m_ShadowDlg = new ShadowDlgSpec();
+			this.CreateCustomControls();
+			this.WaitForMove = new System.Timers.Timer();
+			this.WaitForMove.Elapsed += new System.Timers.ElapsedEventHandler(this.WaitForMove_Tick);
+			this.Resolution = this.CheckResolution();
+			this.SyntLoaded = CSharpCode_Converted.Module1.LoadSynteza();
+			this.DirSound = "Dzwieki" + Path.DirectorySeparatorChar;
+			if (this.lip_res == 0)
+			{
+				this.previous_state = (LipMouse.Status*)Marshal.AllocHGlobal(sizeof(LipMouse.Status));
+				*this.previous_state = new LipMouse.Status();
+				this.interpD = new interpDelegate(this.interp);
+				this.interpThread = new Thread(new ThreadStart(this.interpCheck));
+				this.interpThread.Start();
+				this.DrawLayer();
+			}
+			this.m_IconsControl.VisibleChanged += new EventHandler(this.IconsControl_VisibleChanged);
+			this.m_SentencesControl.VisibleChanged += new EventHandler(this.SentencesControl_VisibleChanged);
+			this.m_OptionsDlg.VisibleChanged += new EventHandler(this.OptionsDlg_VisibleChanged);
 		}
 
 		private void Clean()
@@ -383,6 +429,30 @@ namespace Piktogramy
 				this.ClearLayer();
 				this.DrawLayer();
 			}
+		}
+
+		private void ReadText()
+		{
+			for (int i = 0; i < this.ChosenSentences.Count; i++)
+			{
+				string file = this.DirSound + this.SoundFiles[i];
+				if (this.SoundFiles[i] == "None")
+				{
+					file = "temp.wav";
+					if (!this.SyntLoaded || !CSharpCode_Converted.Module1.SyntezaToFile(this.ChosenSentences[i], file))
+					{
+						continue;
+					}
+				}
+				using (SoundPlayer player = new SoundPlayer(file))
+				{
+					player.PlaySync();
+				}
+			}
+			this.SoundFiles.Clear();
+			this.ChosenSentences.Clear();
+			this.rbSentence.Text = "";
+			this.rbSentence.Update();
 		}
 
 		private void ClickClose()

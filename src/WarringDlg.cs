@@ -15,6 +15,14 @@ namespace Piktogramy
 		private const int ObjOk = 0;
 		private const int ObjCancel = 1;
 
+		/// <summary>
+		/// Object selected when the dialog opens
+		/// </summary>
+		public class STATE
+		{
+			public const short DELETE_OBJECT = ObjCancel;
+		}
+
 		private System.Windows.Forms.PictureBox pOk;
 		private System.Windows.Forms.PictureBox pCancel;
 		private System.Windows.Forms.Label lblInfo;

@@ -31,7 +31,7 @@ namespace Piktogramy
         public int DrawIcons(List<IconInfo> iconsNames)
         {
             m_ObjectsCount = iconsNames.Count-1;
-            if (iconsNames.Count >= 8 || iconsNames.Count < 1) return 1;
+            if (iconsNames.Count > 8 || iconsNames.Count < 1) return 1;
 
             int ile = iconsNames.Count;
 

@@ -137,6 +137,10 @@ namespace Piktogramy
 			this.m_LipMouseState = new LipMouseState(this.pBoxMouseOn);
 			this.m_LipMouse = LipMouse.create();
 			this.m_OptionsDlg = new OptionsDlg(this.m_LipMouse, this.m_LipMouseState);
+			// full screen without Maximized: Mono raises no VisibleChanged when a maximized form hides
+			this.m_OptionsDlg.WindowState = FormWindowState.Normal;
+			this.m_OptionsDlg.StartPosition = FormStartPosition.Manual;
+			this.m_OptionsDlg.Bounds = Screen.PrimaryScreen.Bounds;
 			this.m_hwnd = (HWND__*)this.m_OptionsDlg.pVideo.Handle.ToPointer();
 			this.lip_res = LipMouse.init(this.m_LipMouse, this.m_hwnd);
 			if (this.lip_res != 0)

@@ -883,7 +883,8 @@ namespace Piktogramy
 			{
                 CSharpCode_Converted.Module1.ss(m_LipMouse);
                 interpThread.Abort();
-				while (this.interpThread.ThreadState != System.Threading.ThreadState.Stopped)
+				// Mono leaves AbortRequested beside Stopped, so only the Stopped bit is waited for
+				while ((this.interpThread.ThreadState & System.Threading.ThreadState.Stopped) == 0)
 				{
 				}
 				CSharpCode_Converted.Module1.delete(this.previous_state);

@@ -173,7 +173,8 @@ namespace Piktogramy
 
         private void DlgTemplate_FormClosing( object sender, FormClosingEventArgs e )
         {
-            if( CanClose == false )
+            // a result set by the dialog closes it (Mono raises FormClosing as soon as it is set)
+            if( CanClose == false && DialogResult == DialogResult.None )
             {
                 e.Cancel = true;
             }

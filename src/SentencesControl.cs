@@ -86,7 +86,7 @@ namespace Piktogramy
             if (Sentences == null) 
             {
                 DrawAddSentence(0);
-                m_ObjectsCount = 1;
+                m_ObjectsCount = 0;
 
                 for (int j = 1; j < 16; j++)
                 {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+
 using System.Threading;
 using System.Windows.Forms;
 
@@ -41,7 +42,7 @@ namespace Piktogramy.Tests
         public SentencesControl Sentences => Get<SentencesControl>(Gui, "m_SentencesControl");
         public OptionsDlg Options => Get<OptionsDlg>(Gui, "m_OptionsDlg");
         public LipMouseState State => Get<LipMouseState>(Gui, "m_LipMouseState");
-        public unsafe LipMouse* Device => (LipMouse*)Pointer.Unbox(Get<object>(Gui, "m_LipMouse"));
+        public unsafe LipMouse* Device => (LipMouse*)PointerField(Gui, "m_LipMouse");
 
         /// <summary>Clicks the n-th pictogram (from 1).</summary>
         public void ClickIcon(int n, MouseButtons button = MouseButtons.Left) => Click(Find(Icons, "pBoxPikt" + n), button);
@@ -90,6 +91,20 @@ namespace Piktogramy.Tests
                     return (T)info.GetValue(owner);
             }
             throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        /// <summary>Reads a pointer field (Mono's reflection cannot).</summary>
+        static IntPtr PointerField(object owner, string field)
+        {
+            FieldInfo info = owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic);
+            System.Reflection.Emit.DynamicMethod read = new System.Reflection.Emit.DynamicMethod("read", typeof(IntPtr), new[] { typeof(object) }, typeof(Board).Module, true);
+            System.Reflection.Emit.ILGenerator il = read.GetILGenerator();
+            il.Emit(System.Reflection.Emit.OpCodes.Ldarg_0);
+            il.Emit(System.Reflection.Emit.OpCodes.Castclass, owner.GetType());
+            il.Emit(System.Reflection.Emit.OpCodes.Ldfld, info);
+            il.Emit(System.Reflection.Emit.OpCodes.Conv_I);
+            il.Emit(System.Reflection.Emit.OpCodes.Ret);
+            return (IntPtr)read.Invoke(null, new[] { owner });
         }
 
         public static object Call(object owner, string method, params object[] arguments)

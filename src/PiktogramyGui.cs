@@ -168,6 +168,7 @@ namespace Piktogramy
 				this.interpThread.Start();
 				this.DrawLayer();
 			}
+			// after the first layer: while the form is hidden, a control just shown reads as hidden
 			this.m_IconsControl.VisibleChanged += new EventHandler(this.IconsControl_VisibleChanged);
 			this.m_SentencesControl.VisibleChanged += new EventHandler(this.SentencesControl_VisibleChanged);
 			this.m_OptionsDlg.VisibleChanged += new EventHandler(this.OptionsDlg_VisibleChanged);

@@ -10,31 +10,28 @@ namespace CSharpCode_Converted
 {
     public static partial class Module1
     {
-        private static bool SyntezaLoaded;
-
         /// <returns>True when the synthesiser can be used</returns>
         public static bool LoadSynteza()
         {
             try
             {
-                SyntezaLoaded = RunEspeak("--version", null) == 0;
+                return RunEspeak("--version", null) == 0;
             }
             catch (Win32Exception)
             {
-                SyntezaLoaded = false;
+                return false;
             }
-            return SyntezaLoaded;
         }
 
         /// <returns>True when the text was spoken into the file</returns>
         public static bool SyntezaToFile(string text, string wavFile)
         {
-            return SyntezaLoaded && RunEspeak("-v pl --stdin -w \"" + wavFile + "\"", text) == 0;
+            return RunEspeak("-v pl --stdin -w \"" + wavFile + "\"", text) == 0;
         }
 
+        /// <summary>espeak-ng runs once a text: nothing stays open.</summary>
         public static void CloseSynteza()
         {
-            SyntezaLoaded = false;
         }
 
         private static int RunEspeak(string arguments, string text)

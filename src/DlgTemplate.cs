@@ -134,7 +134,7 @@ namespace Piktogramy
 
         private void DlgTemplate_MouseMove( object sender, MouseEventArgs e )
         {
-            if( m_LipMouseState.LipMouseTurned == true )
+            if( m_LipMouseState.LipMouseTurned == true && Cursor.Position != Point.Empty )
             {
                 Cursor.Position = new Point( 0, 0 );
             }

@@ -1088,7 +1088,7 @@ namespace Piktogramy
 
 		private void PiktogramyGui_MouseMove(object sender, MouseEventArgs e)
 		{
-			if (this.m_LipMouseState.LipMouseTurned)
+			if (this.m_LipMouseState.LipMouseTurned && Cursor.Position != Point.Empty)
 			{
 				Point point = new Point(0, 0);
 				Cursor.Position = point;

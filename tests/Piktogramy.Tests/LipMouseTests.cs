@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -60,28 +61,40 @@ namespace Piktogramy.Tests
             }
         }
 
+        /// <summary>Runs xdotool, which acts through the X server on the window that has focus.</summary>
+        static void XdoTool(string arguments)
+        {
+            using (Process xdotool = Process.Start("xdotool", arguments))
+                xdotool.WaitForExit();
+            Board.Pump();
+        }
+
         [Fact]
         public void LipMouseModeMovesOverTheGridAndTheButtons()
         {
             using (Board board = new Board())
             {
                 Board.Click(Board.Find(board.Options, "pBoxClose"));
-                board.Key(Keys.M);
+                board.Gui.Activate();
+                // A pointer reset that moves the pointer again never ends: stop the mode so the test fails instead of hanging.
+                int moves = 0;
+                board.Gui.MouseMove += (sender, e) => { if (++moves == 1000) board.State.LipMouseTurned = false; };
+                XdoTool("mousemove 640 512");
+                XdoTool("key m");
                 Assert.True(board.State.LipMouseTurned);
                 Assert.NotNull(Board.Find(board.Icons, "pBoxPikt1").BackgroundImage);
-                board.Key(Keys.Right);
-                board.Key(Keys.Down);
+                XdoTool("key Right Down");
                 Assert.Equal(5, board.State.SelectedObj);
-                board.Key(Keys.Down);
+                XdoTool("key Down");
                 Assert.Equal(Objects.OWN_OBJECTS, board.State.ObjectsType);
                 Assert.Equal(1, board.State.SelectedObj);
-                board.Key(Keys.Up);
+                XdoTool("key Up");
                 Assert.Equal(Objects.IN_LAYER_OBJECTS, board.State.ObjectsType);
-                board.Key(Keys.Up);
+                XdoTool("key Up");
                 Assert.Equal(1, board.State.SelectedObj);
-                board.Key(Keys.Enter);
+                XdoTool("key Return");
                 Assert.Equal("Samopoczucie", board.Header);
-                board.Key(Keys.M);
+                XdoTool("key m");
                 Assert.False(board.State.LipMouseTurned);
             }
         }

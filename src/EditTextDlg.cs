@@ -111,7 +111,7 @@ namespace Piktogramy
             }//try
             catch (Exception)
             {
-                base.Dispose(true);
+                Dispose();
                 throw;
             }//catch
         }

@@ -30,6 +30,7 @@ namespace Piktogramy
                 {
                     components.Dispose();
                 }
+                m_ShadowDlg.Dispose();
             }
             base.Dispose( disposing );
         }

@@ -158,6 +158,9 @@ namespace Piktogramy
 
             HideShadow();
             SuspendEvent = false;
+            m_EditIconDlg.Dispose();
+            if (warringDlg != null) warringDlg.Dispose();
+            if (editText != null) editText.Dispose();
 
             if (m_LipMouseState.LipMouseTurned && !m_LipMouseState.Edited)
             {

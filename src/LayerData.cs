@@ -231,8 +231,8 @@ namespace Piktogramy
             node.SetAttribute("Tekst", text);
             node.SetAttribute("Dzwiek", "None");
 
-            // we add text always at the end of a current layer
-            m_ParentNode[m_LayerNode].AppendChild(node);
+            // we add text always at the end of a current layer (the root has no parent list)
+            (m_ParentNode == null ? root : m_ParentNode[m_LayerNode]).AppendChild(node);
             xml_doc.Save(m_Filename);
             return true;
         }

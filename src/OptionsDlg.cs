@@ -130,7 +130,8 @@ namespace Piktogramy
        
         private void OptionsDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+                e.Cancel = true;
         }
 
         private void pBoxClose_MouseLeave(object sender, EventArgs e)

@@ -226,7 +226,7 @@ namespace Piktogramy
             Point pnt2 = new Point(0, 130);
             this.m_SentencesControl.Location = pnt2;
             this.m_SentencesControl.Anchor = AnchorStyles.None;
-            this.m_IconsControl.Hide();
+            this.m_SentencesControl.Hide();
             this.Controls.Add(this.m_SentencesControl);
 
 		}
@@ -916,6 +916,7 @@ namespace Piktogramy
 			if (this.lip_res != 0)
 			{
 				this.Close();
+				return;
 			}
 			if (!this.Resolution)
 			{

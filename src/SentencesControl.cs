@@ -43,6 +43,10 @@ namespace Piktogramy
         private bool SuspendEvent = false;
         private System.Resources.ResourceManager m_Resources;
         private System.Resources.ResourceManager m_Messages;
+        private Image m_Tile;
+        private Image m_TileChecked;
+        private Image m_SublayerTile;
+        private Image m_SublayerTileChecked;
         private int ObjNumAdd;
         private List<LayerInfo> m_Sentences;
         private ShadowDlg m_ShadowDlg;
@@ -73,6 +77,8 @@ namespace Piktogramy
         {
             if (disposing && components != null)
                 components.Dispose();
+            if (disposing)
+                m_ShadowDlg.Dispose();
 
             base.Dispose(disposing);
         }
@@ -113,9 +119,9 @@ namespace Piktogramy
                     int id = i + 1;
                     pSentence = (Panel)Controls[PanelName + id.ToString()];
                     if (Sentences[i].LayerType() == LAYER_TYPE.PICTURE || Sentences[i].LayerType() == LAYER_TYPE.CLICKABLE_TEXT)
-                        pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu");
+                        pSentence.BackgroundImage = m_Tile;
                     else if (Sentences[i].LayerType() == LAYER_TYPE.SUBLAYER)
-                        pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu_podkat");
+                        pSentence.BackgroundImage = m_SublayerTile;
 
                     int ip = i + 1;
                     ipSentence = (Label)Controls[PanelName + ip.ToString()].Controls[0];
@@ -166,8 +172,8 @@ namespace Piktogramy
             {
                 int im1 = i + 1;
                 int im2 = i + 1;
-                if ((Controls["pSentence" + im1.ToString()].BackgroundImage == (Image)m_Resources.GetObject("do_napisu_podkat_ch") || 
-                    Controls["pSentence" + im2.ToString()].BackgroundImage == (Image)m_Resources.GetObject("do_napisu_ch")))
+                if ((Controls["pSentence" + im1.ToString()].BackgroundImage == m_SublayerTileChecked || 
+                    Controls["pSentence" + im2.ToString()].BackgroundImage == m_TileChecked))
                 {
                     all_num = i;
                     break;
@@ -224,6 +230,7 @@ namespace Piktogramy
                 }
 
                 HideShadow();
+                TextEditDlg.Dispose();
                 int no = ObjNum + 1;
                 NoBackground(no.ToString());
                 SuspendEvent = false;
@@ -279,6 +286,9 @@ namespace Piktogramy
                 }
 
                 HideShadow();
+                m_EditIconDlg.Dispose();
+                if (DeleteQuestDlg != null) DeleteQuestDlg.Dispose();
+                if (TextEditDlg != null) TextEditDlg.Dispose();
                 SuspendEvent = false;
             }
         }
@@ -287,6 +297,11 @@ namespace Piktogramy
         {
             m_Resources = new System.Resources.ResourceManager("Piktogramy.Ikony", System.Reflection.Assembly.GetExecutingAssembly());
             m_Messages = new System.Resources.ResourceManager("Piktogramy.Messages", System.Reflection.Assembly.GetExecutingAssembly());
+            // each lookup gives a new image: the tiles share these, and GetSelectedObj compares them
+            m_Tile = (Image)m_Resources.GetObject("do_napisu");
+            m_TileChecked = (Image)m_Resources.GetObject("do_napisu_ch");
+            m_SublayerTile = (Image)m_Resources.GetObject("do_napisu_podkat");
+            m_SublayerTileChecked = (Image)m_Resources.GetObject("do_napisu_podkat_ch");
 
             m_ShadowDlg = new ShadowDlg();
             SuspendEvent = false;
@@ -340,12 +355,12 @@ namespace Piktogramy
             {
                 int no = Convert.ToInt16(ObjNum) - 1;
                 if (m_Sentences[no].LayerType() == LAYER_TYPE.PICTURE || m_Sentences[no].LayerType() == LAYER_TYPE.CLICKABLE_TEXT)
-                    pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu_ch");
+                    pSentence.BackgroundImage = m_TileChecked;
                 if (m_Sentences[no].LayerType() == LAYER_TYPE.SUBLAYER)
-                     pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu_podkat_ch");
+                     pSentence.BackgroundImage = m_SublayerTileChecked;
             }
             else
-                pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu_ch");
+                pSentence.BackgroundImage = m_TileChecked;
 
             m_Label_Selected = (Label)pSentence.Controls[0];
             pSentence.Update();
@@ -361,13 +376,13 @@ namespace Piktogramy
                 if (no < m_Sentences.Count) 
                 {
                     if (m_Sentences[no].LayerType() == LAYER_TYPE.PICTURE || m_Sentences[no].LayerType() == LAYER_TYPE.CLICKABLE_TEXT)
-                        pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu");
+                        pSentence.BackgroundImage = m_Tile;
                     if (m_Sentences[no].LayerType() == LAYER_TYPE.SUBLAYER)
-                        pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu_podkat");
+                        pSentence.BackgroundImage = m_SublayerTile;
                 }
             } 
             else 
-                pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu");
+                pSentence.BackgroundImage = m_Tile;
             
             pSentence.Update();
         }
@@ -379,7 +394,7 @@ namespace Piktogramy
             lSentence = null;
             int no = ObjNum + 1;
             pSentence = (Panel)Controls["pSentence" + no.ToString()];
-            pSentence.BackgroundImage = (Image)m_Resources.GetObject("do_napisu");
+            pSentence.BackgroundImage = m_Tile;
             int ip = ObjNum + 1;
             lSentence = (Label)Controls["pSentence" + ip.ToString()].Controls[0];
             lSentence.Font = new Font(lSentence.Font, lSentence.Font.Style | FontStyle.Italic);

@@ -15,6 +15,7 @@ namespace Piktogramy.Tests
             {
                 Assert.Equal("Co chcesz powiedzieć?", board.Header);
                 Assert.True(board.Icons.Visible);
+                Assert.False(board.Sentences.Visible);
                 Assert.Equal(new[] { "Jedzenie", "Samopoczucie", "Potrzeby", "Rodzina", "Ubranie", "Zabawa", "Pogoda", "Czas" },
                     Enumerable.Range(1, 8).Select(n => Board.Find(board.Icons, "lblPikt" + n)).Where(l => l.Visible).Select(l => l.Text));
                 Assert.True(board.Options.Visible);

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -35,6 +36,14 @@ namespace Piktogramy.Tests
                 Board.Pump();
                 Assert.Equal(new[] { "b" }, Texts(board, "Rodzina"));
                 Assert.Equal("b", board.SentenceText(1));
+            }
+            // a root that holds sentences is their layer
+            using (Board board = new Board(file => File.WriteAllText(file, "<piktogramy Opis=\"?\"><zdanie Tekst=\"Tak\" Dzwiek=\"None\" /></piktogramy>")))
+            {
+                Board.WhenOpen<EditTextDlg>(dialog => { Type(dialog, 2, 2); Board.Click(Board.Find(dialog, "pOk")); });
+                board.ClickSentence(2);
+                Board.Pump();
+                Assert.Equal(new[] { "Tak", "b" }, XDocument.Load(board.IconList).Root.Elements("zdanie").Select(z => (string)z.Attribute("Tekst")));
             }
         }
 

@@ -42,6 +42,14 @@ namespace Piktogramy.Tests
                 Scroll(options, "tBarPreset", 6);
                 Assert.True(Board.Find(options, "lblWarning").Enabled);
 
+                // the user's close only hides the dialog; an application exit closes it
+                FormClosingEventArgs userClose = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Board.Call(options, "OnFormClosing", userClose);
+                Board.Call(options, "OnFormClosing", exit);
+                Assert.True(userClose.Cancel);
+                Assert.False(exit.Cancel);
+
                 Board.Click(Board.Find(options, "pBoxClose"));
                 Board.Pump();
                 Assert.False(options.Visible);
@@ -107,6 +115,7 @@ namespace Piktogramy.Tests
                 Board.Click(Board.Find(board.Options, "pBoxClose"));
                 board.ClickIcon(4);
                 board.Key(Keys.M);
+                Assert.Equal(0, board.Sentences.GetSelectedObj());
                 board.Key(Keys.Right);
                 Assert.Equal(0, board.State.SelectedObj);
                 board.Key(Keys.M);

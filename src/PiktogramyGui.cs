@@ -74,16 +74,16 @@ namespace Piktogramy
 			//
 			// The InitializeComponent() call is required for Windows Forms designer support.
 			//
-			bool flag = false;
+			bool succeeded = false;
 			try
 			{
 				this.InitializeComponent();
 				this.Initialize();
-				flag = true;
+				succeeded = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!succeeded)
 				{
 					base.Dispose(true);
 				}
@@ -114,12 +114,7 @@ namespace Piktogramy
 		{
 			if (this.components != null)
 			{
-				IDisposable disposable = (IDisposable)this.components;
-                
-				if (disposable != null)
-				{
-					disposable.Dispose();
-				}
+				this.components.Dispose();
 			}
 			this.Clean();
 		}
@@ -216,15 +211,13 @@ namespace Piktogramy
 		{
 
             this.m_IconsControl = new IconsControl(this.LayerPath, this.m_LayerData, this.m_LipMouseState);
-            Point pnt = new Point(0, 130);
-            this.m_IconsControl.Location = pnt;
+            this.m_IconsControl.Location = new Point(0, 130);
             this.m_IconsControl.Anchor = AnchorStyles.None;
             this.m_IconsControl.Hide();
             this.Controls.Add(this.m_IconsControl);
 
             this.m_SentencesControl = new SentencesControl(this.LayerPath, this.rbSentence, this.SoundFiles, this.ChosenSentences, this.m_LayerData, this.m_LipMouseState);
-            Point pnt2 = new Point(0, 130);
-            this.m_SentencesControl.Location = pnt2;
+            this.m_SentencesControl.Location = new Point(0, 130);
             this.m_SentencesControl.Anchor = AnchorStyles.None;
             this.m_SentencesControl.Hide();
             this.Controls.Add(this.m_SentencesControl);
@@ -294,7 +287,7 @@ namespace Piktogramy
 			{
                 this.m_SentencesControl.UncheckAll();
             }
-			for (int i = 0; i < this.Controls.Count; i = i + 1)
+			for (int i = 0; i < this.Controls.Count; i++)
 			{
 				this.Controls[i].BackgroundImage = null;
 				this.Controls[i].Update();
@@ -320,9 +313,9 @@ namespace Piktogramy
 			}
 			else if (this.m_LipMouseState.ObjectsType == Objects.OWN_OBJECTS)
 			{
-				for (int i = 0; i < 5; i = i + 1)
+				for (int i = 0; i < 5; i++)
 				{
-					PictureBox Control = (PictureBox)(object)this.Controls[i];
+					PictureBox Control = (PictureBox)this.Controls[i];
 
 					if (Control.Name == this.ConstObjNum2Name(this.m_LipMouseState.SelectedObj))
 					{
@@ -350,7 +343,7 @@ namespace Piktogramy
 			}
 			else if (this.m_LipMouseState.ObjectsType == Objects.OWN_OBJECTS)
 			{
-				for (int i = 0; i < 5; i = i + 1)
+				for (int i = 0; i < 5; i++)
 				{
 					if (this.Controls[i].BackgroundImage != null)
 					{
@@ -376,11 +369,11 @@ namespace Piktogramy
 			}
 			else if (this.m_LipMouseState.ObjectsType == Objects.OWN_OBJECTS)
 			{
-				for (int i = 0; i < 5; i = i + 1)
+				for (int i = 0; i < 5; i++)
 				{
 					if (this.Controls[i].Name == ConstObjNum2Name(this.m_LipMouseState.SelectedObj))
 					{
-						NoBackground((PictureBox)(object)this.Controls[i]);
+						NoBackground((PictureBox)this.Controls[i]);
                         break;
 					}
 				}
@@ -419,8 +412,7 @@ namespace Piktogramy
 				count = 4;
 				
 			}
-            int result = count;
-			return result;
+			return count;
 		}
 		#endregion
 
@@ -473,23 +465,13 @@ namespace Piktogramy
 
 		private unsafe void TurnOnLipMouse()
 		{
-			bool flag;
-			if (!this.m_LipMouseState.LipMouseTurned)
-			{
-				flag = true;
-			}
-			else
-			{
-				flag = false;
-			}
-			this.m_LipMouseState.LipMouseTurned = flag;
+			this.m_LipMouseState.LipMouseTurned = !this.m_LipMouseState.LipMouseTurned;
 			if (this.m_LipMouseState.LipMouseTurned)
 			{
 				this.m_LipMouseState.ObjectsType = Objects.IN_LAYER_OBJECTS;
 				Cursor.Hide();
 				this.cursorLoc = Cursor.Position;
-				Point point = new Point(0, 0);
-				Cursor.Position = point;
+				Cursor.Position = new Point(0, 0);
 				this.UncheckAll();
 				this.SelectObj(0);
 				this.pBoxMouseOn.BackgroundImage = (Image)this.m_Resources.GetObject("ustomysz_ON");
@@ -555,7 +537,7 @@ namespace Piktogramy
 					}
 					else
 					{
-						this.m_LipMouseState.SelectedObj = (short)(this.m_LipMouseState.SelectedObj + (int)CSharpCode_Converted.Module1.floor((double)this.ObjectsCount() / 4d) * 4);
+						this.m_LipMouseState.SelectedObj = (short)(this.m_LipMouseState.SelectedObj + (int)CSharpCode_Converted.Module1.floor(this.ObjectsCount() / 4d) * 4);
 						if (this.m_LipMouseState.SelectedObj > this.ObjectsCount())
 						{
 							this.m_LipMouseState.SelectedObj = (short)(this.m_LipMouseState.SelectedObj - 4);
@@ -749,12 +731,11 @@ namespace Piktogramy
 
 		private unsafe void interp()
 		{
-			double num = 0;
+			double elapsed = 0;
 			this.present_state = CSharpCode_Converted.Module1.st(this.m_LipMouse);
 			if (this.m_LipMouseState.LipMouseTurned && this.present_state->general == this.previous_state->general && this.present_state->general != -1 && this.present_state->general != 0)
 			{
-				DateTime now = DateTime.Now;                
-				this.StopTime = now;                
+				this.StopTime = DateTime.Now;
 				if (this.idx == 0)
 				{
 					this.StartTime = this.StopTime;
@@ -763,9 +744,8 @@ namespace Piktogramy
 				{
 					this.idx = this.idx + 1;
 				}
-				TimeSpan timeSpan = this.StopTime - this.StartTime;
-				num = timeSpan.TotalMilliseconds;
-				if (num > this.m_LipMouseState.GestureTime && this.idx != -1)
+				elapsed = (this.StopTime - this.StartTime).TotalMilliseconds;
+				if (elapsed > this.m_LipMouseState.GestureTime && this.idx != -1)
 				{
 					switch (this.m_LipMouseState.ControlType)
 					{
@@ -787,22 +767,22 @@ namespace Piktogramy
 			{
 				if (CSharpCode_Converted.Module1.abs(this.present_state->x) <= CSharpCode_Converted.Module1.abs(this.present_state->y))
 				{
-					if (this.present_state->y > (double)this.m_LipMouseState.DefLimit)
+					if (this.present_state->y > this.m_LipMouseState.DefLimit)
 					{
 						this.MovePerform(LipMouseAction.UP);
 					}
-					else if (this.present_state->y < (double)(-(double)this.m_LipMouseState.DefLimit))
+					else if (this.present_state->y < -this.m_LipMouseState.DefLimit)
 					{
 						this.MovePerform(LipMouseAction.DOWN);
 					}
 				}
 				else
 				{
-					if (this.present_state->x > (double)this.m_LipMouseState.DefLimit)
+					if (this.present_state->x > this.m_LipMouseState.DefLimit)
 					{
 						this.MovePerform(LipMouseAction.RIGHT);
 					}
-					else if (this.present_state->x < (double)(-(double)this.m_LipMouseState.DefLimit))
+					else if (this.present_state->x < -this.m_LipMouseState.DefLimit)
 					{
 						this.MovePerform(LipMouseAction.LEFT);
 					}
@@ -813,29 +793,28 @@ namespace Piktogramy
 
 		private void ActionKey(LipMouseAction m_LipMouseAction)
 		{
-			LipMouseAction num = m_LipMouseAction;
-			switch ((int)num - (int)LipMouseAction.MORE)
+			switch (m_LipMouseAction)
 			{
-				case 0:
-					this.PushKey(13);
+				case LipMouseAction.MORE:
+					this.PushKey((byte)Keys.Enter);
 					return;
-				case 1:
-					this.PushKey(27);
+				case LipMouseAction.MORE + 1:
+					this.PushKey((byte)Keys.Escape);
 					return;
-				case 2:
-					this.PushKey(32);
+				case LipMouseAction.MORE + 2:
+					this.PushKey((byte)Keys.Space);
 					return;
-				case 3:
-					this.PushKey(39);
+				case LipMouseAction.RIGHT:
+					this.PushKey((byte)Keys.Right);
 					return;
-				case 4:
-					this.PushKey(37);
+				case LipMouseAction.LEFT:
+					this.PushKey((byte)Keys.Left);
 					return;
-				case 5:
-					this.PushKey(38);
+				case LipMouseAction.UP:
+					this.PushKey((byte)Keys.Up);
 					return;
-				case 6:
-					this.PushKey(40);
+				case LipMouseAction.DOWN:
+					this.PushKey((byte)Keys.Down);
 					return;
 				default:
 					return;
@@ -859,13 +838,8 @@ namespace Piktogramy
 
 		private bool CheckResolution()
 		{
-            int height;
-			int width;
-            
-            Rectangle m_PrimaryScreenRectangle = Screen.PrimaryScreen.Bounds;
-            height = m_PrimaryScreenRectangle.Height;
-            m_PrimaryScreenRectangle = Screen.PrimaryScreen.Bounds;
-            width = m_PrimaryScreenRectangle.Width;
+            int height = Screen.PrimaryScreen.Bounds.Height;
+            int width = Screen.PrimaryScreen.Bounds.Width;
                         
 			if (height < 800 || width < 1280)
 			{
@@ -891,10 +865,9 @@ namespace Piktogramy
 				CSharpCode_Converted.Module1.delete(this.previous_state);
 			}
 			CSharpCode_Converted.Module1.CloseSynteza();
-			LipMouse* lipMouse = this.m_LipMouse;
-			if (lipMouse != null)
+			if (this.m_LipMouse != null)
 			{
-				CSharpCode_Converted.Module1.rr(lipMouse, 1u);
+				CSharpCode_Converted.Module1.rr(this.m_LipMouse, 1u);
 			}
 		}
 		#endregion
@@ -904,7 +877,7 @@ namespace Piktogramy
 		{
 			this.SuspendMoveAction = true;
 			ActionKey(action);
-			this.WaitForMove.Interval = (double)this.m_LipMouseState.MoveTimeLimit;
+			this.WaitForMove.Interval = this.m_LipMouseState.MoveTimeLimit;
 			this.WaitForMove.Start();
 		}
 		#endregion
@@ -944,7 +917,7 @@ namespace Piktogramy
         {
             PictureBox pictureBox = null;
             pictureBox = (PictureBox)sender;
-            if ((object)pictureBox.BackgroundImage == (object)(Image)this.m_Resources.GetObject("ustomysz_ON"))
+            if (pictureBox.BackgroundImage == this.m_Resources.GetObject("ustomysz_ON"))
             {
                 CSharpCode_Converted.Module1.su(this.m_LipMouse);
             }
@@ -1035,13 +1008,10 @@ namespace Piktogramy
 
 		private void rbSentence_BackColorChanged(object sender, EventArgs e)
 		{
-            Color Green = Color.Green;
-
-			if (this.rbSentence.BackColor == Green)
+			if (this.rbSentence.BackColor == Color.Green)
 			{
 				this.rbSentence.Update();
-				Color White = Color.White;
-				this.rbSentence.BackColor = White;
+				this.rbSentence.BackColor = Color.White;
 				this.ReadText();
 			}
 		}
@@ -1091,8 +1061,7 @@ namespace Piktogramy
 		{
 			if (this.m_LipMouseState.LipMouseTurned && Cursor.Position != Point.Empty)
 			{
-				Point point = new Point(0, 0);
-				Cursor.Position = point;
+				Cursor.Position = new Point(0, 0);
 			}
 		}
 

@@ -110,7 +110,7 @@ namespace Piktogramy
 
 	        m_Sentences = Sentences;
 	        Panel pSentence = null;
-            Label ipSentence = null;
+            Label lSentence = null;
 
 	        for (i = 0; i < 16; i++)
             {
@@ -123,10 +123,9 @@ namespace Piktogramy
                     else if (Sentences[i].LayerType() == LAYER_TYPE.SUBLAYER)
                         pSentence.BackgroundImage = m_SublayerTile;
 
-                    int ip = i + 1;
-                    ipSentence = (Label)Controls[PanelName + ip.ToString()].Controls[0];
-                    ipSentence.Font = new Font(ipSentence.Font, FontStyle.Regular);
-                    ipSentence.Text = (Sentences[i].IconInfo_()).labelName();
+                    lSentence = (Label)pSentence.Controls[0];
+                    lSentence.Font = new Font(lSentence.Font, FontStyle.Regular);
+                    lSentence.Text = Sentences[i].IconInfo_().labelName();
                     pSentence.Show();
                 }
                 else if (i == Sentences.Count) 
@@ -166,21 +165,19 @@ namespace Piktogramy
         public int GetSelectedObj()
         {
             int i;
-            int all_num = -1;
+            int selected = -1;
 
             for (i = 0; i < 16; i++) 
             {
-                int im1 = i + 1;
-                int im2 = i + 1;
-                if ((Controls["pSentence" + im1.ToString()].BackgroundImage == m_SublayerTileChecked || 
-                    Controls["pSentence" + im2.ToString()].BackgroundImage == m_TileChecked))
+                if ((Controls["pSentence" + (i + 1)].BackgroundImage == m_SublayerTileChecked || 
+                    Controls["pSentence" + (i + 1)].BackgroundImage == m_TileChecked))
                 {
-                    all_num = i;
+                    selected = i;
                     break;
                 }
             }
 
-            return all_num;
+            return selected;
         }
 
         public int ObjectsCount()
@@ -322,13 +319,11 @@ namespace Piktogramy
             {
                 if (m_rbSentence.Text.Length < text.Length) 
                 {
-                    bool ok = this.AddPart(text);
-                    return ok;
+                    return this.AddPart(text);
                 } 
                 else if (m_rbSentence.Text.Substring(m_rbSentence.Text.Length - text.Length) != text) 
                 {
-                    bool ok = this.AddPart(text);
-                    return ok;
+                    return this.AddPart(text);
                 } 
                 else 
                     result = false;
@@ -391,12 +386,10 @@ namespace Piktogramy
         {
             Label lSentence = null;
             Panel pSentence = null;
-            lSentence = null;
             int no = ObjNum + 1;
             pSentence = (Panel)Controls["pSentence" + no.ToString()];
             pSentence.BackgroundImage = m_Tile;
-            int ip = ObjNum + 1;
-            lSentence = (Label)Controls["pSentence" + ip.ToString()].Controls[0];
+            lSentence = (Label)pSentence.Controls[0];
             lSentence.Font = new Font(lSentence.Font, lSentence.Font.Style | FontStyle.Italic);
             lSentence.Text = m_Messages.GetString("Sentences::AddSentence");
             ObjNumAdd = ObjNum + 1;
@@ -418,7 +411,6 @@ namespace Piktogramy
         {
             string ObjNum = null;
             Label lSentence = null;
-            ObjNum = null;
 
             if (!(SuspendEvent)) 
             {
@@ -429,9 +421,8 @@ namespace Piktogramy
             }
         }
 
-        private void lblSentence13_MouseClick(object sender, MouseEventArgs e)
+        private void lblSentence1_MouseClick(object sender, MouseEventArgs e)
         {
-            bool value = true;
             string id = null;
             m_Label_Selected = (Label)sender;
 
@@ -440,15 +431,15 @@ namespace Piktogramy
             else if (e.Button == MouseButtons.Right) 
             {
                 id = m_Label_Selected.Name.Substring(11);
-                bool fay = m_LipMouseState.LipMouseTurned;
+                bool lipMouseTurned = m_LipMouseState.LipMouseTurned;
                 this.ClickRight(Convert.ToInt16(m_Label_Selected.Name.Substring(11)) - 1);
 
                 if (!(m_LipMouseState.LipMouseTurned)) 
                     this.NoBackground(id);
 
-                if(fay != m_LipMouseState.LipMouseTurned) 
+                if(lipMouseTurned != m_LipMouseState.LipMouseTurned) 
                 {
-                    if(m_LipMouseState.LipMouseTurned == value)
+                    if(m_LipMouseState.LipMouseTurned)
                         m_LipMouseState.SelectedObj = (short)(Convert.ToInt16(id) - 1);
                 }
 
@@ -457,12 +448,9 @@ namespace Piktogramy
 
         private bool AddPart(string text)
         {
-            bool result;
-
             if ((m_rbSentence.Text.Length + text.Length) >= m_rbSentence.MaxLength) 
             {
-                Color red = Color.Green;
-                m_rbSentence.BackColor = red;
+                m_rbSentence.BackColor = Color.Green;
                 m_rbSentence.Text += text;
             }
             else
@@ -470,9 +458,7 @@ namespace Piktogramy
 
             m_rbSentence.Update();
 
-            result = true;
-
-            return result;
+            return true;
         }
 
         #region Component Designer generated code
@@ -544,7 +530,7 @@ namespace Piktogramy
             this.lblSentence1.Text = "label1";
             this.lblSentence1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence1.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence1.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence1
@@ -586,7 +572,7 @@ namespace Piktogramy
             this.lblSentence2.Text = "label1";
             this.lblSentence2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence2.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence2.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence3
@@ -616,7 +602,7 @@ namespace Piktogramy
             this.lblSentence3.Text = "label1";
             this.lblSentence3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence3.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence3.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence3.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence3.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence4
@@ -646,7 +632,7 @@ namespace Piktogramy
             this.lblSentence4.Text = "label1";
             this.lblSentence4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence4.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence4.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence4.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence4.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence5
@@ -676,7 +662,7 @@ namespace Piktogramy
             this.lblSentence5.Text = "label1";
             this.lblSentence5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence5.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence5.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence5.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence5.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence6
@@ -706,7 +692,7 @@ namespace Piktogramy
             this.lblSentence6.Text = "label1";
             this.lblSentence6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence6.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence6.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence6.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence6.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence8
@@ -736,7 +722,7 @@ namespace Piktogramy
             this.lblSentence8.Text = "label1";
             this.lblSentence8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence8.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence8.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence8.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence8.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence7
@@ -766,7 +752,7 @@ namespace Piktogramy
             this.lblSentence7.Text = "label1";
             this.lblSentence7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence7.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence7.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence7.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence7.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence9
@@ -796,7 +782,7 @@ namespace Piktogramy
             this.lblSentence9.Text = "label1";
             this.lblSentence9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence9.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence9.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence9.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence9.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence10
@@ -826,7 +812,7 @@ namespace Piktogramy
             this.lblSentence10.Text = "label1";
             this.lblSentence10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence10.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence10.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence10.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence10.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence12
@@ -856,7 +842,7 @@ namespace Piktogramy
             this.lblSentence12.Text = "label1";
             this.lblSentence12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence12.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence12.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence12.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence12.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence11
@@ -886,7 +872,7 @@ namespace Piktogramy
             this.lblSentence11.Text = "label1";
             this.lblSentence11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence11.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence11.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence11.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence11.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence13
@@ -916,7 +902,7 @@ namespace Piktogramy
             this.lblSentence13.Text = "label1";
             this.lblSentence13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence13.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence13.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence13.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence13.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence14
@@ -946,7 +932,7 @@ namespace Piktogramy
             this.lblSentence14.Text = "label1";
             this.lblSentence14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence14.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence14.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence14.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence14.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence16
@@ -976,7 +962,7 @@ namespace Piktogramy
             this.lblSentence16.Text = "label1";
             this.lblSentence16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence16.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence16.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence16.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence16.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // pSentence15
@@ -1006,7 +992,7 @@ namespace Piktogramy
             this.lblSentence15.Text = "label1";
             this.lblSentence15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblSentence15.MouseLeave += new System.EventHandler(this.lblSentence1_MouseLeave);
-            this.lblSentence15.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence13_MouseClick);
+            this.lblSentence15.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblSentence1_MouseClick);
             this.lblSentence15.MouseEnter += new System.EventHandler(this.lblSentence1_MouseEnter);
             // 
             // SentencesControl

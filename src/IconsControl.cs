@@ -33,8 +33,6 @@ namespace Piktogramy
             m_ObjectsCount = iconsNames.Count-1;
             if (iconsNames.Count > 8 || iconsNames.Count < 1) return 1;
 
-            int ile = iconsNames.Count;
-
             string iconsName = "pBoxPikt";
             string labelName = "lblPikt";
             PictureBox control = null;
@@ -92,16 +90,16 @@ namespace Piktogramy
 
         public int GetSelectedObj()
         {
-            int i, temp = -1;
+            int i, selected = -1;
             for (i = 0; i < 8; i++)
             {
                 if (this.Controls["pBoxPikt" + (i + 1)].BackgroundImage != null)
                 {
-                    temp = i;
+                    selected = i;
                     break;
                 }
             }
-            return temp;
+            return selected;
         }
          
         public int ObjectsCount()
@@ -132,7 +130,7 @@ namespace Piktogramy
             DialogResult result = m_EditIconDlg.ShowDialog();
             if (result == DialogResult.OK)
             {
-                warringDlg = new WarringDlg(m_LipMouseState, 1);
+                warringDlg = new WarringDlg(m_LipMouseState, WarringDlg.STATE.DELETE_OBJECT);
                 result = warringDlg.ShowDialog();
 
                 if (result == DialogResult.OK)
@@ -146,7 +144,7 @@ namespace Piktogramy
             if (result == DialogResult.Abort)
             {
                 text = ((Label)this.Controls["lblPikt" + (ObjNum + 1)]).Text;
-                editText = new EditTextDlg(text, m_LipMouseState, 0);
+                editText = new EditTextDlg(text, m_LipMouseState, EditTextDlg.TYPE.TEXT);
                 result = editText.ShowDialog();
                 if (result == DialogResult.OK && text != editText.RbGetText())
                 {
@@ -217,25 +215,25 @@ namespace Piktogramy
         private void pBoxPikt1_MouseClick(object sender, MouseEventArgs e)
         {
             PictureBox control = null;
-            int temp;
+            int ObjNum;
             control = (PictureBox)sender;
-            temp = System.Convert.ToInt16(control.Name.Substring(8)) - 1;
+            ObjNum = System.Convert.ToInt16(control.Name.Substring(8)) - 1;
 
             if (e.Button == MouseButtons.Left)
             {
-                ClickLeft(temp);
+                ClickLeft(ObjNum);
             }
             else if (e.Button == MouseButtons.Right)
             {
                 bool lipMouseTurned = m_LipMouseState.LipMouseTurned;
-                ClickRight(temp);
+                ClickRight(ObjNum);
                 if (!m_LipMouseState.LipMouseTurned)
                 {
                     control.BackgroundImage = null;
                 }
                 if (lipMouseTurned != m_LipMouseState.LipMouseTurned && m_LipMouseState.LipMouseTurned)
                 {
-                    m_LipMouseState.SelectedObj = (short)temp;
+                    m_LipMouseState.SelectedObj = (short)ObjNum;
                 }
             }
 

@@ -62,8 +62,6 @@ namespace Piktogramy
             string realFilename = null;
             string realName = null;
             LAYER_TYPE layerType = LAYER_TYPE.LAYER_NONE;
-            IconInfo iconInfo = new IconInfo();
-            LayerInfo layerInfoNode = new LayerInfo();
 
             // initialization of temporary list
             layerInfo = new List<LayerInfo>(); 

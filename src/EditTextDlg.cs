@@ -156,7 +156,7 @@ namespace Piktogramy
                 if (DeltaX == -1 || DeltaX == 1)
                 {
                     //Odznacz aktualny obiekt
-                    UncheckObj((int)SelectedObj);                    	
+                    UncheckObj(SelectedObj);                    	
                     if (DeltaX > 0)
                     {
                         // Moving right from the right column lands on a number with remainder 1.
@@ -192,7 +192,7 @@ namespace Piktogramy
                             SelectedObj = 0;
                         }                    
                     }
-                    SelectObj((int)SelectedObj);
+                    SelectObj(SelectedObj);
                 }//if (DeltaX == -1 || DeltaX == 1)
                 // A vertical step moves three numbers, one row, and is refused on the top row
                 // going up (1 to 3) and on the bottom row going down (13 to 15). For example, key
@@ -201,11 +201,11 @@ namespace Piktogramy
                     (DeltaY == 1) && (SelectedObj < 13))
                 {
                     //Odznacz aktualny przycisk
-                    UncheckObj((int)SelectedObj);
+                    UncheckObj(SelectedObj);
                     //Zmiejsz (zwiększ) numer obiektu do zaznaczenia
                     SelectedObj = (short)(SelectedObj + DeltaY * 3);
                     //Zaznacz obiekt
-                    SelectObj((int)SelectedObj);
+                    SelectObj(SelectedObj);
                 }//if ((DeltaY == -1) && (SelectedObj > 3) || (DeltaY == 1) && (SelectedObj < 13))
             }
             else if ((SelectedObj == 0) && (DeltaX == 1) ||
@@ -214,16 +214,16 @@ namespace Piktogramy
                 //Odznacz aktualny przycisk
                 if (SelectedObj == 0)
                 {
-                    UncheckObj((int)SelectedObj);
+                    UncheckObj(SelectedObj);
                     SelectedObj = 7;
-                    SelectObj((int)SelectedObj);
+                    SelectObj(SelectedObj);
                 }
                 else
                     if (SelectedObj == 16)
                     {
-                        UncheckObj((int)SelectedObj);
+                        UncheckObj(SelectedObj);
                         SelectedObj = 9;
-                        SelectObj((int)SelectedObj);
+                        SelectObj(SelectedObj);
                     }
             }//else
 
@@ -590,7 +590,6 @@ namespace Piktogramy
         {
             Panel pKey = null;
             String Num = null;
-            pKey = null;
             // Label names are "lblKey" followed by the key number, so skipping six characters
             // yields that number. For example, "lblKey12" gives "12" and panel pKey12. The empty
             // key label lblKey14 has no handlers attached, so it never reacts.
@@ -605,8 +604,6 @@ namespace Piktogramy
             Panel pKey = null;
             String s = null;
             Label lbl = null;
-            s = null;
-            pKey = null;
             lbl = (Label)sender;
             s = lbl.Name.Substring(6);
             pKey = (Panel)Controls["pKey" + s];

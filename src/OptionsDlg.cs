@@ -170,10 +170,9 @@ namespace Piktogramy
 
         private unsafe void tBarPreset_Scroll(object sender, EventArgs e)
         {
-            bool flaga = true;
             int val = tBarPreset.Value;
             lblPresetValue.Text = val.ToString();
-            if (rbRegionFull.Checked == flaga)
+            if (rbRegionFull.Checked)
             {
                 ChangeLipMouseOptions(tBarPreset.Value, LipMouse.AnnParams.MouthRegion.FullMouthRegion);
             }
@@ -189,8 +188,7 @@ namespace Piktogramy
 
         private unsafe void rbRegionFull_CheckedChanged(object sender, EventArgs e)
         {
-            bool flaga = true;
-            if (rbRegionFull.Checked == flaga)
+            if (rbRegionFull.Checked)
             {
                 ChangeLipMouseOptions(tBarPreset.Value, LipMouse.AnnParams.MouthRegion.FullMouthRegion);
             }

@@ -702,7 +702,7 @@ namespace Piktogramy
             WaitForSelect.Enabled = false;
         }// private void WaitForSelect_Tick(object sender, EventArgs e)
         //-----------------------------------------------------------------
-        private void lblKey2_MouseDown(object sender, MouseEventArgs e)
+        private void lblKey1_MouseDown(object sender, MouseEventArgs e)
         {
             Label lbl = null;
             lbl = (Label)sender;
@@ -713,7 +713,7 @@ namespace Piktogramy
             {
                 ClickKey(Num);
             }
-        }//private void lblKey2_MouseDown(object sender, MouseEventArgs e)
+        }//private void lblKey1_MouseDown(object sender, MouseEventArgs e)
         //-----------------------------------------------------------------
         #region  inicjalizacja kompomentów formy
         private void InitializeComponent()
@@ -787,7 +787,7 @@ namespace Piktogramy
             this.lblKey1.ForeColor = System.Drawing.Color.White;
             this.lblKey1.Name = "lblKey1";
             this.lblKey1.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey1.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey2
@@ -798,7 +798,7 @@ namespace Piktogramy
             this.lblKey2.ForeColor = System.Drawing.Color.White;
             this.lblKey2.Name = "lblKey2";
             this.lblKey2.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey2.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey3
@@ -809,7 +809,7 @@ namespace Piktogramy
             this.lblKey3.ForeColor = System.Drawing.Color.White;
             this.lblKey3.Name = "lblKey3";
             this.lblKey3.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey3.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey4
@@ -820,7 +820,7 @@ namespace Piktogramy
             this.lblKey4.ForeColor = System.Drawing.Color.White;
             this.lblKey4.Name = "lblKey4";
             this.lblKey4.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey4.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey5
@@ -831,7 +831,7 @@ namespace Piktogramy
             this.lblKey5.ForeColor = System.Drawing.Color.White;
             this.lblKey5.Name = "lblKey5";
             this.lblKey5.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey5.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey6
@@ -842,7 +842,7 @@ namespace Piktogramy
             this.lblKey6.ForeColor = System.Drawing.Color.White;
             this.lblKey6.Name = "lblKey6";
             this.lblKey6.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey6.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey10
@@ -853,7 +853,7 @@ namespace Piktogramy
             this.lblKey10.ForeColor = System.Drawing.Color.White;
             this.lblKey10.Name = "lblKey10";
             this.lblKey10.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey10.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey11
@@ -864,7 +864,7 @@ namespace Piktogramy
             this.lblKey11.ForeColor = System.Drawing.Color.White;
             this.lblKey11.Name = "lblKey11";
             this.lblKey11.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey11.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey12
@@ -875,7 +875,7 @@ namespace Piktogramy
             this.lblKey12.ForeColor = System.Drawing.Color.White;
             this.lblKey12.Name = "lblKey12";
             this.lblKey12.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey12.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey12.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey12.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey7
@@ -886,7 +886,7 @@ namespace Piktogramy
             this.lblKey7.ForeColor = System.Drawing.Color.White;
             this.lblKey7.Name = "lblKey7";
             this.lblKey7.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey7.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey8
@@ -897,7 +897,7 @@ namespace Piktogramy
             this.lblKey8.ForeColor = System.Drawing.Color.White;
             this.lblKey8.Name = "lblKey8";
             this.lblKey8.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey8.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey9
@@ -908,7 +908,7 @@ namespace Piktogramy
             this.lblKey9.ForeColor = System.Drawing.Color.White;
             this.lblKey9.Name = "lblKey9";
             this.lblKey9.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey9.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey13
@@ -919,7 +919,7 @@ namespace Piktogramy
             this.lblKey13.ForeColor = System.Drawing.Color.White;
             this.lblKey13.Name = "lblKey13";
             this.lblKey13.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey13.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey13.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey13.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey15
@@ -930,7 +930,7 @@ namespace Piktogramy
             this.lblKey15.ForeColor = System.Drawing.Color.White;
             this.lblKey15.Name = "lblKey15";
             this.lblKey15.MouseLeave += new System.EventHandler(this.lblKey1_MouseLeave);
-            this.lblKey15.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey2_MouseDown);
+            this.lblKey15.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lblKey1_MouseDown);
             this.lblKey15.MouseEnter += new System.EventHandler(this.lblKey1_MouseEnter);
             // 
             // lblKey14

@@ -268,7 +268,7 @@ namespace Piktogramy
 		/// <summary>
 		/// Calls ClickCancel
 		/// </summary>
-		private void lblCancel_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void pCancel_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -369,7 +369,7 @@ namespace Piktogramy
 			this.pCancel.Name = "pCancel";
 			this.pCancel.TabStop = false;
 			this.pCancel.MouseLeave += new System.EventHandler(this.pEdit_MouseLeave);
-			this.pCancel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblCancel_MouseClick);
+			this.pCancel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pCancel_MouseClick);
 			this.pCancel.MouseEnter += new System.EventHandler(this.pEdit_MouseEnter);
 			// 
 			// EditIconDlg

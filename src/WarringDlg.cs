@@ -180,7 +180,7 @@ namespace Piktogramy
 		/// <summary>
 		/// One of the buttons was clicked
 		/// </summary>
-		private void lblOk_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void pOk_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			PictureBox pictureBox = null;
 			pictureBox = (PictureBox)sender;
@@ -265,7 +265,7 @@ namespace Piktogramy
 			this.pOk.Name = "pOk";
 			this.pOk.TabStop = false;
 			this.pOk.MouseLeave += new System.EventHandler(this.pOk_MouseLeave);
-			this.pOk.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblOk_MouseClick);
+			this.pOk.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pOk_MouseClick);
 			this.pOk.MouseEnter += new System.EventHandler(this.pOk_MouseEnter);
 			// 
 			// pCancel
@@ -276,7 +276,7 @@ namespace Piktogramy
 			this.pCancel.Name = "pCancel";
 			this.pCancel.TabStop = false;
 			this.pCancel.MouseLeave += new System.EventHandler(this.pOk_MouseLeave);
-			this.pCancel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.lblOk_MouseClick);
+			this.pCancel.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pOk_MouseClick);
 			this.pCancel.MouseEnter += new System.EventHandler(this.pOk_MouseEnter);
 			// 
 			// WarringDlg

@@ -9,6 +9,7 @@ using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Threading;
+using System.Windows.Forms;
 
 namespace CSharpCode_Converted
 {
@@ -119,13 +120,13 @@ namespace CSharpCode_Converted
         {
             switch (virtualKey)
             {
-                case 13: return "Return";
-                case 27: return "Escape";
-                case 32: return "space";
-                case 37: return "Left";
-                case 38: return "Up";
-                case 39: return "Right";
-                case 40: return "Down";
+                case (byte)Keys.Return: return "Return";
+                case (byte)Keys.Escape: return "Escape";
+                case (byte)Keys.Space: return "space";
+                case (byte)Keys.Left: return "Left";
+                case (byte)Keys.Up: return "Up";
+                case (byte)Keys.Right: return "Right";
+                case (byte)Keys.Down: return "Down";
                 default: return ((char)virtualKey).ToString().ToLowerInvariant();
             }
         }
